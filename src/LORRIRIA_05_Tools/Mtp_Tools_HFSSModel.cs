@@ -1,6 +1,5 @@
 using System;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 using System.Drawing;
 using System.Windows.Forms;

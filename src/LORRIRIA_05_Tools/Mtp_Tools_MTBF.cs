@@ -1,12 +1,7 @@
-using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
-using DevComponents.Schedule;
-using DevComponents.WinForms.Drawing;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using GarriVio.Attitude;
 
 namespace GarriVio.LORRIRIA_05_Tools
 {
