@@ -458,7 +458,8 @@ namespace GarriVio.LORRIRIA_05_Tools
                     // as about 65.6 pF/m.
                     TDE_C = 2 * Math.PI * TDE_ε / (Math.Log10(TDE_a / TDE_b) / Math.Log10(Math.E));
                     TDE_C *= 1E12;
-                    TDE_G = 2 * Math.PI * TCE_u0 / (Math.Log10(TDE_a / TDE_b) / Math.Log10(Math.E));
+                    // G = 2πσ / ln(D/d), with σ the dielectric's conductivity.
+                    TDE_G = 2 * Math.PI * TDE_σ / (Math.Log10(TDE_a / TDE_b) / Math.Log10(Math.E));
 
                     // λ = c / (√εr · f). With εr = 1 and f = 1 GHz, that is 0.3 m, shown as 300
                     // mm.
