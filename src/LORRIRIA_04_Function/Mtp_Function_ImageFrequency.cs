@@ -252,6 +252,7 @@ namespace GarriVio.LORRIRIA_04_Function
                         // that does not divide the span shows a fraction.
                         RFNum = (RFout - RFin) / RFStep;
                         ((TextBox)this.Controls["Txt_RF_Number"]).Text = Convert.ToString(RFNum);
+                        TxtBox_Property("Txt_RF_Number", true, false, false, SrtPotX, SrtPotY + Txt_OffsetY * 3);
                     }
                 }
                 #endregion
@@ -281,6 +282,7 @@ namespace GarriVio.LORRIRIA_04_Function
                         LO1out = Convert.ToDouble(((TextBox)this.Controls["Txt_LO1_FreStop"]).Text);
                         RFNum = (RFout - RFin) / RFStep;
                         ((TextBox)this.Controls["Txt_RF_Number"]).Text = Convert.ToString(RFNum);
+                        TxtBox_Property("Txt_RF_Number", true, false, false, SrtPotX, SrtPotY + Txt_OffsetY * 3);
                         // The difference is taken only at the start of the band. Math.Abs makes
                         // the IF positive whether LO1 is above or below RF. Defaults: |13000 −
                         // 8000| = 5000.
@@ -334,6 +336,7 @@ namespace GarriVio.LORRIRIA_04_Function
                         LO2 = Convert.ToDouble(((TextBox)this.Controls["Txt_LO2_Fre"]).Text);
                         RFNum = (RFout - RFin) / RFStep;
                         ((TextBox)this.Controls["Txt_RF_Number"]).Text = Convert.ToString(RFNum);
+                        TxtBox_Property("Txt_RF_Number", true, false, false, SrtPotX, SrtPotY + Txt_OffsetY * 3);
                         AbsIF1 = LO1in - RFin;
                         IF1 = Math.Abs(AbsIF1);
                         ((TextBox)this.Controls["Txt_IF1_Fre"]).Text = Convert.ToString(IF1);//IF1频点
@@ -404,6 +407,7 @@ namespace GarriVio.LORRIRIA_04_Function
                         LO3 = Convert.ToDouble(((TextBox)this.Controls["Txt_LO3_Fre"]).Text);
                         RFNum = (RFout - RFin) / RFStep;
                         ((TextBox)this.Controls["Txt_RF_Number"]).Text = Convert.ToString(RFNum);
+                        TxtBox_Property("Txt_RF_Number", true, false, false, SrtPotX, SrtPotY + Txt_OffsetY * 3);
                         AbsIF1 = LO1in - RFin;
                         IF1 = Math.Abs(AbsIF1);
                         ((TextBox)this.Controls["Txt_IF1_Fre"]).Text = Convert.ToString(IF1);//IF1频点
