@@ -104,7 +104,6 @@ namespace GarriVio.LORRIRIA_05_Tools
             Lab_Left.Text = ContrlTxtLeftLab;
             Lab_Left.Location = new Point(TxtOrinX - (TxtSpace * 6), TxtOrinY + 5);
             Lab_Left.Size = new Size(TxtSpace * 6 - 5, TxtHeight);
-            Lab_Left.TextAlign = ContentAlignment.TopRight;
             Lab_Left.BackColor = System.Drawing.Color.Transparent;
             Lab_Left.Font = new Font("Arial", 10, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             ParCtrlNameX.Controls.Add(Lab_Left);
