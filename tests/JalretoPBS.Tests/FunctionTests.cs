@@ -109,6 +109,10 @@ namespace GarriVio.Tests
             Assert.Equal(Band(5900, 8100, -1, 1), Row(table, 2));
             Assert.Equal(Band(6950, 8050, 2, -1), Row(table, 3));
             Assert.Equal(Band(7966.67, 9366.67, 3, -2), Row(table, 4));
+
+            Find<NumericUpDown>(spur, "NudFreDecimal").Value = 0;
+            Pump();
+            Assert.Equal(string.Format("{0:N0}", 7967), Row(table, 4)[0]);
         }
 
         [Fact]
