@@ -74,10 +74,9 @@ namespace GarriVio
             Width = 1200;
             Height = 700;          
             StartPosition = FormStartPosition.CenterScreen;
-            // The icon path is relative, so it resolves against the process working directory.
-            // Icon.ExtractAssociatedIcon throws FileNotFoundException if "HCK.ico" is not found
-            // there.
-            Icon = Icon.ExtractAssociatedIcon("HCK.ico");//设置form的icon
+            // "HCK.ico" is read from the program's own folder, whatever the working directory.
+            // Icon.ExtractAssociatedIcon throws FileNotFoundException if it is not found there.
+            Icon = Icon.ExtractAssociatedIcon(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HCK.ico"));//设置form的icon
 
             Font FT = new Font("Arial", 30, FontStyle.Regular, GraphicsUnit.Point, 0);
             Text = "Jalreto PBS";

@@ -20,10 +20,9 @@ namespace GarriVio.LORRIRIA_07_About
         /// </summary>
         private void Mtp_About_About_Load(object sender, EventArgs e)
         {
-            // The relative path resolves against the current working directory, not the
-            // executable's folder. If the file is missing there, the call throws and the rest of
-            // this handler does not run.
-            this.Icon = System.Drawing.Icon.ExtractAssociatedIcon("HCK.ico");
+            // The icon is read from the program's own folder. If the file is missing there, the
+            // call throws and the rest of this handler does not run.
+            this.Icon = System.Drawing.Icon.ExtractAssociatedIcon(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HCK.ico"));
             Label LabelTip1 = new Label();
             LabelTip1.Text = "\nJalreto PBS\n" +
                 "Release 2019.09.23 （Bulid：2019-07-08 21:57:34）\n" +

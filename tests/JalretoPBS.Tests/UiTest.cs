@@ -23,8 +23,8 @@ namespace GarriVio.Tests
 
         protected UiTest()
         {
-            // The program reads HCK.ico from the working directory, as when started from its folder.
-            Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
+            // Started from another folder, as from a shortcut: the program finds HCK.ico beside itself.
+            Environment.CurrentDirectory = System.IO.Path.GetTempPath();
             Application.ThreadException += OnThreadException;
             Main = new JalretoPBS();
             Main.Show();
