@@ -44,8 +44,8 @@ namespace GarriVio
         public static Process RunningInstance()
         {
             Process current = Process.GetCurrentProcess();
-            // Matching is by process name only, so any process started from an executable with the
-            // same file name counts as a running copy.
+            // Processes are found by name; the path check below keeps only a copy started from this
+            // same executable.
             Process[] processes = Process.GetProcessesByName(current.ProcessName);
 
             //Loop through the running processes in with the same name 
@@ -56,7 +56,7 @@ namespace GarriVio
                 {
                     // Slashes are turned into backslashes so the assembly path can be compared
                     // with the Windows-style module file name.
-                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == current.MainModule.FileName)
+                    if (Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName)
                     {
                         //Return the other process instance.
                         return process;
