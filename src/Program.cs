@@ -32,6 +32,8 @@ namespace GarriVio
             if (instance == null)
             {
                 Application.EnableVisualStyles();
+                // The boxes take "." as the decimal point whatever the system's culture.
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
                 Application.DoEvents();
                 Application.Run(new JalretoPBS());
             }
