@@ -231,7 +231,7 @@ namespace GarriVio.LORRIRIA_04_Function
                     // Each mode checks only the fields its formulas read. The highlight colour
                     // marks the whole group, and the Window colour is restored only when the whole
                     // group is filled.
-                    if (((TextBox)this.Controls["Txt_RF_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStop"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStep"]).Text == string.Empty)
+                    if (!double.TryParse(((TextBox)this.Controls["Txt_RF_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStop"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStep"]).Text, out _))
                     {
                         MessageBox.Show("RF相关参数为空？\n" + "你太顽皮了，老挑逗我，我告诉老师去!", "Tips!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ((TextBox)this.Controls["Txt_RF_FreStart"]).BackColor = System.Drawing.Color.LightGoldenrodYellow;
@@ -259,7 +259,7 @@ namespace GarriVio.LORRIRIA_04_Function
                 #region  Once 
                 else if (((RadioButton)((Panel)this.Controls["Pnl_SysFre"]).Controls["Rdo_MIX_Once"]).Checked == true)
                 {
-                    if (((TextBox)this.Controls["Txt_RF_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStop"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStep"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO1_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO1_FreStop"]).Text == string.Empty)
+                    if (!double.TryParse(((TextBox)this.Controls["Txt_RF_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStop"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStep"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO1_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO1_FreStop"]).Text, out _))
                     {
                         MessageBox.Show("RF、LO1\n" + "相关参数为空？\n" + "你太顽皮了，老挑逗我，我告诉老师去!", "Tips!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ((TextBox)this.Controls["Txt_RF_FreStart"]).BackColor = System.Drawing.Color.LightGoldenrodYellow;
@@ -310,7 +310,7 @@ namespace GarriVio.LORRIRIA_04_Function
                 #region  Twice
                 else if (((RadioButton)((Panel)this.Controls["Pnl_SysFre"]).Controls["Rdo_MIX_Twice"]).Checked == true)
                 {
-                    if (((TextBox)this.Controls["Txt_RF_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStop"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStep"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO1_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO1_FreStop"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO2_Fre"]).Text == string.Empty)
+                    if (!double.TryParse(((TextBox)this.Controls["Txt_RF_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStop"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStep"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO1_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO1_FreStop"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO2_Fre"]).Text, out _))
                     {
                         MessageBox.Show("RF、LO1、LO2\n" + "相关参数为空？\n" + "你太顽皮了，老挑逗我，我告诉老师去!", "Tips!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ((TextBox)this.Controls["Txt_RF_FreStart"]).BackColor = System.Drawing.Color.LightGoldenrodYellow;
@@ -378,7 +378,7 @@ namespace GarriVio.LORRIRIA_04_Function
                 #region  Three
                 else if (((RadioButton)((Panel)this.Controls["Pnl_SysFre"]).Controls["Rdo_MIX_Three"]).Checked == true)
                 {
-                    if (((TextBox)this.Controls["Txt_RF_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStop"]).Text == string.Empty || ((TextBox)this.Controls["Txt_RF_FreStep"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO1_FreStart"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO1_FreStop"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO2_Fre"]).Text == string.Empty || ((TextBox)this.Controls["Txt_LO3_Fre"]).Text == string.Empty)
+                    if (!double.TryParse(((TextBox)this.Controls["Txt_RF_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStop"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_RF_FreStep"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO1_FreStart"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO1_FreStop"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO2_Fre"]).Text, out _) || !double.TryParse(((TextBox)this.Controls["Txt_LO3_Fre"]).Text, out _))
                     {
                         MessageBox.Show("RF、LO1、LO2、LO3\n" + "相关参数为空？\n" + "你太顽皮了，老挑逗我，我告诉老师去!", "Tips!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         ((TextBox)this.Controls["Txt_RF_FreStart"]).BackColor = System.Drawing.Color.LightGoldenrodYellow;

@@ -957,12 +957,12 @@ using DevComponents.DotNetBar.Metro;
                 if (((RadioButton)((GroupPanel)((Panel)this.Controls["PnlMixerSpurious"]).Controls["GpblLoMode"]).Controls["RdoLOVariable"]).Checked)
                 {
 
-                    if (((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmin"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmax"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtLOmin"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtLOmax"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmin"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmax"]).Text.Trim() == string.Empty
+                    if (!double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmin"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmax"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtLOmin"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtLOmax"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmin"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmax"]).Text, out _)
                         )
                     {
                         MessageBox.Show("All Para must have a Value！\n所有数值框均不能为空!",
@@ -1337,11 +1337,11 @@ using DevComponents.DotNetBar.Metro;
                 {
                     // TxtLOmax is hidden in fixed-LO mode and left out of this check. LOmax is
                     // never read on this path.
-                    if (((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmin"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmax"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtLOmin"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmin"]).Text.Trim() == string.Empty ||
-                        ((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmax"]).Text.Trim() == string.Empty
+                    if (!double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmin"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtRFmax"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtLOmin"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmin"]).Text, out _) ||
+                        !double.TryParse(((TextBox)((Panel)this.Controls["PnlMixerSpurious"]).Controls["TxtIFmax"]).Text, out _)
                         )
                     {
                         MessageBox.Show("All Para must have a Value！\n所有数值框均不能为空!",

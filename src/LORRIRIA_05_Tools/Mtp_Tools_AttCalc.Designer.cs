@@ -184,7 +184,7 @@ namespace GarriVio.LORRIRIA_05_Tools
         /// <param name="e">事件参数</param>
         private void Btn_ImpToResCal_Click(object sender, EventArgs e)
         {
-            if (((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpIn"]).Text.Trim() == string.Empty || ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpOut"]).Text.Trim() == string.Empty || ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_Att"]).Text.Trim() == string.Empty)
+            if (!double.TryParse(((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpIn"]).Text, out _) || !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpOut"]).Text, out _) || !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_Att"]).Text, out _))
             {
                 MessageBox.Show("端口阻抗、衰减量输入不能为空");
                 return;
@@ -271,7 +271,7 @@ namespace GarriVio.LORRIRIA_05_Tools
         /// <param name="e">事件参数</param>
         private void Btn_ResToImpCal_Click(object sender, EventArgs e)
         {
-            if (((TextBox)((Panel)this.Controls["Pnl_AttRes"]).Controls["Txt_Res01"]).Text.Trim() == string.Empty || ((TextBox)((Panel)this.Controls["Pnl_AttRes"]).Controls["Txt_Res02"]).Text.Trim() == string.Empty || ((TextBox)((Panel)this.Controls["Pnl_AttRes"]).Controls["Txt_Res03"]).Text.Trim() == string.Empty)
+            if (!double.TryParse(((TextBox)((Panel)this.Controls["Pnl_AttRes"]).Controls["Txt_Res01"]).Text, out _) || !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_AttRes"]).Controls["Txt_Res02"]).Text, out _) || !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_AttRes"]).Controls["Txt_Res03"]).Text, out _))
             {
                 MessageBox.Show("电阻值输入不能为空");
                 return;

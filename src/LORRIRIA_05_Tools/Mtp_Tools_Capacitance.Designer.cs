@@ -219,10 +219,10 @@ namespace GarriVio.LORRIRIA_05_Tools
         private void BtnPulseTopDropCal_Click(object sender, EventArgs e)
         {
             //Pulse top drop
-            if (((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Working_Voltage"]).Text.Trim() == string.Empty ||
-                ((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Top_Drop"]).Text.Trim() == string.Empty ||
-                ((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Working_Current"]).Text.Trim() == string.Empty ||
-                ((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Pulse_Width"]).Text.Trim() == string.Empty)
+            if (!double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Working_Voltage"]).Text, out _) ||
+                !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Top_Drop"]).Text, out _) ||
+                !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Working_Current"]).Text, out _) ||
+                !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_PulseTopDrop"]).Controls["Txt_Pulse_Width"]).Text, out _))
             {
                 MessageBox.Show("输入电压、顶降、电流、脉宽均不能为空！");
             }
@@ -279,8 +279,8 @@ namespace GarriVio.LORRIRIA_05_Tools
         private void BtnBlockingCapaCal_Click(object sender, EventArgs e)
         {
             //Blocking Capacitor
-            if (((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_BlockingCapacitor"]).Controls["Txt_Working_Fre"]).Text.Trim() == string.Empty ||
-                 ((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_BlockingCapacitor"]).Controls["Txt_ESR"]).Text.Trim() == string.Empty)
+            if (!double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_BlockingCapacitor"]).Controls["Txt_Working_Fre"]).Text, out _) ||
+                 !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["Tbc_CapCal"]).Controls["Tp_BlockingCapacitor"]).Controls["Txt_ESR"]).Text, out _))
             {
                 MessageBox.Show("输入Ferquency和Equivalent Series Resistance均不能为空！");
             }

@@ -87,34 +87,34 @@ namespace GarriVio.LORRIRIA_05_Tools
             // and write "0" to the total box.
             double _ResTotal = 0;
 
-            if(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() == String.Empty
-                && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() == String.Empty
-                && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() == String.Empty
-                && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() == String.Empty
-                && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() == String.Empty
-                && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() == String.Empty)
+            if(!double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 // After the message, execution continues past the branches, and the total box is
                 // set to "0".
                 MessageBox.Show("输入不能为空,按次序输入电阻值");
             }
-            else if (((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() == String.Empty)
+            else if (double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 // A single resistor is its own parallel value.
                 _Res01 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text);
                 _ResTotal = _Res01;
             }
-            else if (((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() == String.Empty)
+            else if (double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 _Res01 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text);
                 _Res02 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text);
@@ -124,12 +124,12 @@ namespace GarriVio.LORRIRIA_05_Tools
                 // "NaN" is shown.
                 _ResTotal = (_Res01 * _Res02) / (_Res01 + _Res02);
             }
-            else if (((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() == String.Empty)
+            else if (double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 _Res01 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text);
                 _Res02 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text);
@@ -141,12 +141,12 @@ namespace GarriVio.LORRIRIA_05_Tools
                 _ResTotal = (_Res01 * _Res02) / (_Res01 + _Res02);
                 _ResTotal = (_ResTotal * _Res03) / (_ResTotal + _Res03);
             }
-            else if (((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() == String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() == String.Empty)
+            else if (double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 _Res01 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text);
                 _Res02 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text);
@@ -157,12 +157,12 @@ namespace GarriVio.LORRIRIA_05_Tools
                 _ResTotal = (_ResTotal * _Res03) / (_ResTotal + _Res03);
                 _ResTotal = (_ResTotal * _Res04) / (_ResTotal + _Res04);
             }
-            else if (((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() == String.Empty)
+            else if (double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                    && !double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 _Res01 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text);
                 _Res02 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text);
@@ -175,12 +175,12 @@ namespace GarriVio.LORRIRIA_05_Tools
                 _ResTotal = (_ResTotal * _Res04) / (_ResTotal + _Res04);
                 _ResTotal = (_ResTotal * _Res05) / (_ResTotal + _Res05);
             }
-            else if (((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text.Trim() != String.Empty
-                    && ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text.Trim() != String.Empty)
+            else if (double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res03"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res04"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res05"]).Text, out _)
+                    && double.TryParse(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res06"]).Text, out _))
             {
                 _Res01 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res01"]).Text);
                 _Res02 = Convert.ToDouble(((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls["Txt_Res02"]).Text);

@@ -420,11 +420,11 @@ namespace GarriVio.LORRIRIA_05_Tools
                     TCE_u0 = 1;
                     TCE_v = 3.0E+8;
 
-                    if (((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtRelativeEpsilon"]).Text.Trim() == string.Empty
-                      || ((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtOutRadius"]).Text.Trim() == string.Empty
-                      || ((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtInRadius"]).Text.Trim() == string.Empty
-                      || ((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtSigmaDie"]).Text.Trim() == string.Empty
-                      || ((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtFre"]).Text.Trim() == string.Empty)
+                    if (!double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtRelativeEpsilon"]).Text, out _)
+                      || !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtOutRadius"]).Text, out _)
+                      || !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtInRadius"]).Text, out _)
+                      || !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtSigmaDie"]).Text, out _)
+                      || !double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtFre"]).Text, out _))
                     {
                         MessageBox.Show("输入εr、D、d、σ、Freq均不能为空！");
                         break;

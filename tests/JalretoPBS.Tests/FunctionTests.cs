@@ -40,6 +40,8 @@ namespace GarriVio.Tests
             Click(image, "Btn_Calculate_Frequency");
             Assert.True(Find<TextBox>(image, "Txt_RF_Number").Visible);
             Assert.Equal("40", Text(image, "Txt_RF_Number"));
+            Fill(image, "Txt_RF_FreStep", ".");
+            Assert.Contains("相关参数为空", ClickForMessage(image, "Btn_Calculate_Frequency"));
 
             Check(image, "Rdo_MIX_Three");
             Fill(image, "Txt_LO3_Fre", "");
@@ -140,6 +142,8 @@ namespace GarriVio.Tests
         {
             Form spur = OpenFunction("Btn_MixerSpur");
             Fill(spur, "TxtIFmin", "");
+            Assert.Contains("All Para must have a Value", ClickForMessage(spur, "Btn_Calculate_Frequency"));
+            Fill(spur, "TxtIFmin", "abc");
             Assert.Contains("All Para must have a Value", ClickForMessage(spur, "Btn_Calculate_Frequency"));
 
             Fill(spur, "TxtIFmin", "3900", "TxtRFmin", "9000");

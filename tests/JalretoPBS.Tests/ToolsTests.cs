@@ -72,6 +72,8 @@ namespace GarriVio.Tests
         {
             Mtp_Tools_Resistance resistance = OpenTool<Mtp_Tools_Resistance>("Btn_Resistance");
             Assert.Equal("输入不能为空,按次序输入电阻值", ClickForMessage(resistance, "BtnResCalc"));
+            Fill(resistance, "Txt_Res01", ".");
+            Assert.Equal("输入不能为空,按次序输入电阻值", ClickForMessage(resistance, "BtnResCalc"));
 
             Fill(resistance, "Txt_Res01", "600", "Txt_Res02", "600", "Txt_Res03", "600", "Txt_Res04", "600", "Txt_Res05", "600", "Txt_RES06", "600");
             Click(resistance, "BtnResCalc");
@@ -100,6 +102,8 @@ namespace GarriVio.Tests
         {
             Mtp_Tools_Capacitance capacitance = OpenTool<Mtp_Tools_Capacitance>("Btn_Capacitance");
             TabPage pulse = Find<TabPage>(capacitance, "Tp_PulseTopDrop");
+            Assert.Equal("输入电压、顶降、电流、脉宽均不能为空！", ClickForMessage(pulse, "Btn_Top_Drop"));
+            Fill(pulse, "Txt_Working_Voltage", "28", "Txt_Top_Drop", ".", "Txt_Working_Current", "2", "Txt_Pulse_Width", "100");
             Assert.Equal("输入电压、顶降、电流、脉宽均不能为空！", ClickForMessage(pulse, "Btn_Top_Drop"));
 
             Check(pulse, "Rdo_dB");
