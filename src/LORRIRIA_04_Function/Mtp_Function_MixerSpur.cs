@@ -55,6 +55,8 @@ using DevComponents.DotNetBar.Metro;
                 PnlMtpMixerSpur.BackColor = System.Drawing.Color.Transparent;
                 PnlMtpMixerSpur.BorderStyle = System.Windows.Forms.BorderStyle.None;
                 PnlMtpMixerSpur.Dock = DockStyle.Fill;
+                // The spur table grows by 20 px a row, so the panel scrolls to its last rows.
+                PnlMtpMixerSpur.AutoScroll = true;
                 this.Controls.Add(PnlMtpMixerSpur);
                 #endregion
 

@@ -115,6 +115,14 @@ namespace GarriVio.Tests
             Find<NumericUpDown>(spur, "NudFreDecimal").Value = 0;
             Pump();
             Assert.Equal(string.Format("{0:N0}", 7967), Row(table, 4)[0]);
+
+            // Higher harmonics give more rows than the panel's height: the panel scrolls to the last.
+            Find<NumericUpDown>(spur, "NudRFHar").Value = 20;
+            Find<NumericUpDown>(spur, "NudLOHar").Value = 20;
+            Click(spur, "Btn_Calculate_Frequency");
+            Panel panel = Find<Panel>(spur, "PnlMixerSpurious");
+            Assert.True(table.Bottom > panel.ClientSize.Height);
+            Assert.True(panel.DisplayRectangle.Height >= table.Bottom);
         }
 
         [Fact]
