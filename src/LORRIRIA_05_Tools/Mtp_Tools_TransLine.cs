@@ -437,8 +437,8 @@ namespace GarriVio.LORRIRIA_05_Tools
                     TDE_b = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtInRadius"]).Text);
                     TDE_b = TDE_b / 1000;
                     TDE_f = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtFre"]).Text);
-                    // Frequency stays in the GHz the user typed. The wavelength line applies the
-                    // 1E+9 factor itself, and the R line uses TDE_f as it stands.
+                    // Frequency stays in the GHz the user typed. The wavelength and R lines apply
+                    // the 1E+9 factor themselves.
                     TDE_f *= 1;
                     TDE_σ = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtSigmaDie"]).Text);
 
@@ -448,7 +448,7 @@ namespace GarriVio.LORRIRIA_05_Tools
                     TDE_ua = TCE_u * 4 * Math.PI / 1E+7;
 
                     TCE_u0 = 1;
-                    TDE_R = Math.Sqrt(TDE_f * TDE_ua / (4 * Math.PI * TCE_u0)) * (1 / TDE_a + 1 / TDE_b);
+                    TDE_R = Math.Sqrt(TDE_f * 1E+9 * TDE_ua / (4 * Math.PI * TCE_u0)) * (1 / TDE_a + 1 / TDE_b);
 
                     // Log10(x) / Log10(e) equals ln(x), so L = μ/(2π)·ln(D/d). For D = 7 mm and d
                     // = 3 mm, ln(2.333) ≈ 0.847 and L ≈ 1.69E-7 H/m, shown as 169.47 nH/m.

@@ -129,7 +129,7 @@ namespace GarriVio.Tests
             Fill(line, "TxtRelativeEpsilon", "1", "TxtOutRadius", "7", "TxtInRadius", "3", "TxtSigmaDie", "0.001", "TxtFre", "1");
             Click(line, "BtnTLclCal");
             string[] outputs = { "TxtResistance", "TxtInductance", "TxtCapacitance", "TxtElectricConductance", "TxtWavelength", "TxtCLSysImp" };
-            Assert.Equal(new[] { "0.15", "169.46", "65.57", "0.01", "300", "50.84" }, outputs.Select(name => Text(line, name)).ToArray());
+            Assert.Equal(new[] { "4761.9", "169.46", "65.57", "0.01", "300", "50.84" }, outputs.Select(name => Text(line, name)).ToArray());
 
             Fill(line, "TxtSigmaDie", "0.1");
             Click(line, "BtnTLclCal");
