@@ -297,23 +297,23 @@ namespace GarriVio.LORRIRIA_05_Tools
             }
             else if (((RadioButton)((Panel)this.Controls["Pnl_AttRdoSelect"]).Controls["Rdo_Att_TxStruction"]).Checked)
             {
-                double Att, ImpIn, ImpOut, IG = 50;double IL = 50;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON, ABCD_A, ABCD_B, ABCD_C, ABCD_D;
+                double Att, ImpIn, ImpOut;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON, ABCD_A, ABCD_B, ABCD_C, ABCD_D;
                 ABCD_IN = 1 + R1 / R2; ABCD_IP = R1 + R3 + R1 * R3 / R2;
                 ABCD_OP = 1 / R2; ABCD_ON = 1 + R3 / R2;
                 ABCD_A = R1 + R3 + (R1 - R3 + R1 * R3 - 1) / R2;
                 ABCD_B = 2; ABCD_C = 2;
                 ABCD_D = R1 + R3 + (R3 - R1 + R1 * R3 - 1) / R2;
                 ABCD_A = 2 + (1 + R1 + R3 + R1 * R3) / R2 + R1 + R3;
-                Att = 20 * Math.Log10((ABCD_IN * IG + ABCD_IP + ABCD_OP * IG * IL + ABCD_ON * IL) / (IG + IL));
-                ImpIn = (ABCD_IN * IG + ABCD_IP) / (ABCD_OP * IG + ABCD_ON);
-                ImpOut = (ABCD_ON * IG + ABCD_IP) / (ABCD_OP * IG + ABCD_IN);
+                Att = 20 * Math.Log10(Math.Sqrt(ABCD_IN * ABCD_ON) + Math.Sqrt(ABCD_IP * ABCD_OP));
+                ImpIn = Math.Sqrt(ABCD_IN * ABCD_IP / (ABCD_OP * ABCD_ON));
+                ImpOut = Math.Sqrt(ABCD_ON * ABCD_IP / (ABCD_OP * ABCD_IN));
                 ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_Att"]).Text = Convert.ToString(Math.Round(Att, 2));
                 ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpIn"]).Text = Convert.ToString(Math.Round(ImpIn, 2));
                 ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpOut"]).Text = Convert.ToString(Math.Round(ImpOut, 2));
             }
             else if (((RadioButton)((Panel)this.Controls["Pnl_AttRdoSelect"]).Controls["Rdo_Att_PIxStruction"]).Checked)
             {
-                double Att, ImpIn, ImpOut, IG = 50;double IL = 50;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON, ABCD_A, ABCD_B, ABCD_C, ABCD_D;
+                double Att, ImpIn, ImpOut;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON, ABCD_A, ABCD_B, ABCD_C, ABCD_D;
                 ABCD_IN = 1 + R2 / R3; ABCD_IP = R2;
                 ABCD_OP = 1 / R1 + 1 / R3 + R2 / (R1 * R3);
                 ABCD_ON = 1 + R2 / R1;
@@ -321,9 +321,9 @@ namespace GarriVio.LORRIRIA_05_Tools
                 ABCD_B = 2; ABCD_C = 2;
                 ABCD_D = R2 - (R2 + 1) / R3 + (R2 - 1) / R1 - R2 / (R1 * R3);
                 ABCD_A = 2 + (1 + R2) / R3 + (1 + R2) / R1 + R2 + R2 / (R1 * R3);
-                Att = 20 * Math.Log10(Math.Abs((ABCD_IN * IG + ABCD_IP + ABCD_OP * IG * IL + ABCD_ON * IL) / (IG + IL)));
-                ImpIn = (ABCD_IN * IG + ABCD_IP) / (ABCD_OP * IG + ABCD_ON);
-                ImpOut = (ABCD_ON * IG + ABCD_IP) / (ABCD_OP * IG + ABCD_IN);
+                Att = 20 * Math.Log10(Math.Sqrt(ABCD_IN * ABCD_ON) + Math.Sqrt(ABCD_IP * ABCD_OP));
+                ImpIn = Math.Sqrt(ABCD_IN * ABCD_IP / (ABCD_OP * ABCD_ON));
+                ImpOut = Math.Sqrt(ABCD_ON * ABCD_IP / (ABCD_OP * ABCD_IN));
                 ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_Att"]).Text = Convert.ToString(Math.Round(Att, 2));
                 ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpIn"]).Text = Convert.ToString(Math.Round(ImpIn, 2));
                 ((TextBox)((Panel)this.Controls["Pnl_AttImp"]).Controls["Txt_ImpOut"]).Text = Convert.ToString(Math.Round(ImpOut, 2));

@@ -32,6 +32,18 @@ namespace GarriVio.Tests
             Fill(att, "Txt_ImpIn", "", "Txt_ImpOut", "", "Txt_Att", "");
             Click(att, "Btn_ResToImpCal");
             Assert.Equal(new[] { "50", "50", "10" }, new[] { Text(att, "Txt_ImpIn"), Text(att, "Txt_ImpOut"), Text(att, "Txt_Att") });
+
+            // A pad between 75 and 50 ohm ports gives its own ports back, not 50 ohm ones.
+            Assert.Equal(new[] { "75", "50", "10" }, RoundTrip(att, "75", "50", "10"));
+        }
+
+        private string[] RoundTrip(Control att, string impIn, string impOut, string dB)
+        {
+            Fill(att, "Txt_ImpIn", impIn, "Txt_ImpOut", impOut, "Txt_Att", dB);
+            Click(att, "Btn_ImpToResCal");
+            Fill(att, "Txt_ImpIn", "", "Txt_ImpOut", "", "Txt_Att", "");
+            Click(att, "Btn_ResToImpCal");
+            return new[] { Text(att, "Txt_ImpIn"), Text(att, "Txt_ImpOut"), Text(att, "Txt_Att") };
         }
 
         [Fact]
@@ -52,6 +64,7 @@ namespace GarriVio.Tests
             Check(att, "Rdo_Att_PIxStruction");
             Click(att, "Btn_ImpToResCal");
             Assert.Equal(new[] { "96.25", "71.15", "96.25" }, new[] { Text(att, "Txt_Res01"), Text(att, "Txt_Res02"), Text(att, "Txt_Res03") });
+            Assert.Equal(new[] { "75", "50", "10" }, RoundTrip(att, "75", "50", "10"));
         }
 
         [Fact]
