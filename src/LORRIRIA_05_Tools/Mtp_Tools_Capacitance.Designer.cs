@@ -86,6 +86,7 @@ namespace GarriVio.LORRIRIA_05_Tools
                     Rdo_Pct0.Font = new Font("Arial", 12, FontStyle.Regular, GraphicsUnit.Point, (Byte)0);
                     (tbcCapCal.Controls[ToolsCapTabpage[0, 0]]).Controls.Add(Rdo_Pct0);
                     Rdo_Pct0.TabStop = false;
+                    Rdo_Pct0.Checked = true;
 
                     RadioButton Rdo_dB0 = new RadioButton();
                     Rdo_dB0.Name = rdoPar00[1, 0];
