@@ -499,7 +499,6 @@ namespace GarriVio.LORRIRIA_04_Function
             Set_Form_About.FormBorderStyle = FormBorderStyle.FixedDialog;
             Set_Form_About.Text = "About";
             Set_Form_About.Name = "Mir_Frequency";
-            Set_Form_About.ShowDialog();
             Label Label_Name_Title = new Label();
             Set_Form_About.Controls.Add(Label_Name_Title);
             Label_Name_Title.Font = new Font("Arial", 10, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
@@ -510,6 +509,8 @@ namespace GarriVio.LORRIRIA_04_Function
             Label_Name_Title.Size = new System.Drawing.Size(35, 25);
             Label_Name_Title.ForeColor = System.Drawing.Color.Black;
             Label_Name_Title.Visible = true;
+            Set_Form_About.ShowDialog();
+            Set_Form_About.Dispose();
         }
         #endregion
         #region  TxtBox Control
