@@ -1228,6 +1228,7 @@ namespace GarriVio
                         // check above therefore only matters if an About form was opened some
                         // other way.
                         Btn_About.ShowDialog();
+                        Btn_About.Dispose();
                         break;
                     }
             }

@@ -900,11 +900,15 @@ namespace GarriVio.LORRIRIA_04_Function
                     gp.DrawString(Logo_Name[(i + 1) * 3 - 3], f, SystemBrushes.ActiveCaptionText, PointX_Set, PointY_Set - 20);
                     gp.DrawString(Logo_Name[(i + 1) * 3 - 2], f, bBrush, PointX_Set + Mixer_Length * 2 + Mixer_Height - 30, PointY_Set - 20);
                     gp.DrawString(Logo_Name[(i + 1) * 3 - 1], f, bBrush, PointX_Set + Mixer_Length + Mixer_Height + 5, PointY_Set + Mixer_Length + Mixer_Height / 2 - 5);
+                    pen.Dispose();
+                    f.Dispose();
+                    bBrush.Dispose();
 
                     // The next stage starts two grid columns (200 px) to the right, matching the
                     // IF/LO column pairs of the text boxes.
                     PointX_Set = PointX_Set + Txt_OffsetX * 2;
                 }
+                gp.Dispose();
             }
             else
             {
@@ -913,6 +917,8 @@ namespace GarriVio.LORRIRIA_04_Function
                     if (control is PictureBox)
                     {
                         this.Controls.Remove(control);
+                        ((PictureBox)control).Image.Dispose();
+                        control.Dispose();
                     }
             }
         }

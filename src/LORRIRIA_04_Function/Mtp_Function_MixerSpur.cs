@@ -803,9 +803,11 @@ using DevComponents.DotNetBar.Metro;
                         }
 
                         g.DrawCurve(p, wave, 0.2f);
+                        p.Dispose();
 
 
                     }
+                    g.Dispose();
                 }
                 else
                 {

@@ -501,6 +501,9 @@ namespace GarriVio.LORRIRIA_05_Tools
                         g.DrawString(ToolsAttName[2], DawFont, SystemBrushes.ActiveCaptionText, SideSpace + SideLen * 16 + ChdCtrlLength, TranSpace + SideLen * 3 + ChdCtrlLength / 2);
                         break;
                 }
+                g.Dispose();
+                p.Dispose();
+                DawFont.Dispose();
             }
             else
             {                
@@ -509,6 +512,8 @@ namespace GarriVio.LORRIRIA_05_Tools
                     if (pic1 is PictureBox)
                     {
                         this.Controls.Remove(pic1);
+                        ((PictureBox)pic1).Image.Dispose();
+                        pic1.Dispose();
                     }
                 }       
             }

@@ -219,6 +219,10 @@ namespace GarriVio.LORRIRIA_05_Tools
                     TLSPicGrap.DrawString(LineSysStr[1], LineSysF2, SystemBrushes.ActiveCaptionText, PicX + PicDynPara / 20 + PicDynPara / 20 * 18 - 40,
                         PicY + PicDynPara / 20 + PicDynPara / 40 * 18 - 20);
                     TLSPicGrap.DrawString(LineSysStr[2], LineSysF2, SystemBrushes.ActiveCaptionText, PicX + 110, PicY + 130);
+                    WaveGuideBru.Dispose();
+                    InsideBrush.Dispose();
+                    LineSysF1.Dispose();
+                    LineSysF2.Dispose();
 
                     #endregion
 
@@ -295,6 +299,9 @@ namespace GarriVio.LORRIRIA_05_Tools
                     break;
 
             }
+            TLSPicGrap.Dispose();
+            TLSPicPen.Dispose();
+            TLSPicBrush.Dispose();
         }
 
         //@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@Method Defined Funcions
