@@ -106,7 +106,7 @@ namespace GarriVio
             // control from the designer's treeView1, which sits in Panel2. It starts with no
             // nodes, and the tab visibility check below reads its node count.
             TreeView tvw = new TreeView();
-            SpcWindows.Panel1.Controls.Add((Control)tvw);
+            SpcWindows.Panel1.Controls.Add(tvw);
             tvw.Dock = DockStyle.Fill;
             tvw.BorderStyle = BorderStyle.None;
             tvw.Visible = true;
@@ -195,7 +195,7 @@ namespace GarriVio
                 BtnCell_Define(Mtp_Function, StrBtnName1[i], Str_Tips1[i], Txt_Tips1[i], iOripDot2, iOripDot10, iBtnL3 / 2 * 3, iBtnW3, true);//(1, 44)轴线位置
                 //(control, string, string, string, origion.x, origion.y, Btn_Length, Btn_Width);
                 iOripDot2 += iBtnL8;
-                ((Button)(object)Mtp_Function.Controls[StrBtnName1[i]]).Click += MtpFunctionBtn_Click;
+                ((Button)Mtp_Function.Controls[StrBtnName1[i]]).Click += MtpFunctionBtn_Click;
             }
             #endregion
 
@@ -253,7 +253,7 @@ namespace GarriVio
                 // x = 10 to the last left edge at 10 + 11 × 85 = 945.
                 BtnCell_Define(Mtp_Tools, StrBtnName5[i], Str_Tips5[i], Txt_Tips5[i], iOripDot7, iOripDot10, iBtnL5, iBtnW5, true);//(1,142)轴线位置
                 iOripDot7 += iBtnL6;
-                ((Button)(object)Mtp_Tools.Controls[StrBtnName5[i]]).Click += MtpToolsBtn_Click;
+                ((Button)Mtp_Tools.Controls[StrBtnName5[i]]).Click += MtpToolsBtn_Click;
             }
 
             #endregion
@@ -279,7 +279,7 @@ namespace GarriVio
                 // so the step of iBtnL4 = 60 is never used to place a second button.
                 BtnCell_Define(Mtp_About, StrBtnName7[i], Str_Tips7[i], Txt_Tips7[i], iOripDot5, iOripDot10, iBtnL3 / 2 * 3, iBtnW3, true);//(1,142)轴线位置
                 iOripDot5 += iBtnL4;
-                ((Button)(object)Mtp_About.Controls[StrBtnName7[i]]).Click += MtpAboutBtn_Click;
+                ((Button)Mtp_About.Controls[StrBtnName7[i]]).Click += MtpAboutBtn_Click;
             }
 
             #endregion
@@ -354,7 +354,7 @@ namespace GarriVio
                 // set and the drawn symbol is the only content.
                 BtnCell_Define(Mtp_Element, StrBtnName8[i], Str_Tips8[i], Txt_Tips8[i], iOripDot1, iOripDot10, iBtnL1, iBtnW1, false);//(1,89)轴线位置
                 iOripDot1 += iBtnL2;
-                ((Button)(object)Mtp_Element.Controls[StrBtnName8[i]]).Click += MtpElementBtn_Click;
+                ((Button)Mtp_Element.Controls[StrBtnName8[i]]).Click += MtpElementBtn_Click;
             }
             #endregion
 
@@ -429,7 +429,7 @@ namespace GarriVio
                         // within the 50 × 50 button.
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Insulator"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Insulator"].BackgroundImage = bmp1;
                         g1.DrawRectangle(p1, ID, 10, 16, 30);
                         g1.DrawLine(p1, ID + 16, 10, ID + 18, 12);
                         g1.DrawLine(p1, ID + 18, 12, ID + 18, 38);
@@ -446,7 +446,7 @@ namespace GarriVio
                         float x = 0, y = 0, z = 0;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Circulator"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Circulator"].BackgroundImage = bmp1;
                         // The circle's bounding box starts at (12, 12) with radius 13, so its
                         // center is (25, 25).
                         g1.DrawEllipse(p1, ID, ID, IR * 2, IR * 2);//圆点定格在（12，12）
@@ -468,7 +468,7 @@ namespace GarriVio
                         ID = 8;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Coupler"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Coupler"].BackgroundImage = bmp1;
                         // Integer math with ID = 8 puts the main line at y = 20 and the coupled
                         // line at y = 28. The main line runs from x = 8 to 42 on a 50 px button.
                         g1.DrawLine(p1, ID, ID * 5 / 2, Btn_Length - ID, ID * 5 / 2);
@@ -483,7 +483,7 @@ namespace GarriVio
                         ID = 8;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Limiter"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Limiter"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID, ID + 2, Btn_Length - ID, ID + 2);
                         // The vertical stub runs from y = 10 to 40. ID * 3 / 2 + 5 = 17 is the top
                         // of the diode triangle and +20 gives its base at 32. The three shrinking
@@ -504,7 +504,7 @@ namespace GarriVio
                         ID = 6;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Amplifier"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Amplifier"].BackgroundImage = bmp1;
                         // With ID = 6 and Btn_Width / 2 = 25: the input stub runs x 4–9, the
                         // triangle spans x 9–39 and y 13–37, and the output stub runs x 39–45.
                         g1.DrawLine(p1, ID - 2, Btn_Width / 2, ID * 3 / 2, Btn_Width / 2);
@@ -521,7 +521,7 @@ namespace GarriVio
                         ID = 6;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Filter"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Filter"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID - 2, Btn_Width / 2, ID * 3 / 2, Btn_Width / 2);
                         g1.DrawLine(p1, Btn_Width - 4, Btn_Width / 2, Btn_Width - ID * 3 / 2, Btn_Width / 2);
                         // The box starts at (9, 9) and is 50 − 18 = 32 wide and high. Btn_Width
@@ -539,7 +539,7 @@ namespace GarriVio
                         ID = 6;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Attenuator"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Attenuator"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID, Btn_Width / 2, ID * 2, Btn_Width / 2);
                         g1.DrawLine(p1, Btn_Width - ID, Btn_Width / 2, Btn_Width - ID * 2, Btn_Width / 2);
                         g1.DrawRectangle(p1, ID * 2, Btn_Width / 2 - 5, Btn_Width - ID * 4, 10);
@@ -554,7 +554,7 @@ namespace GarriVio
                         ID = 6;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_PhaseShifter"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_PhaseShifter"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID, Btn_Width / 2, ID * 5 / 2, Btn_Width / 2);
                         g1.DrawLine(p1, Btn_Width - ID, Btn_Width / 2, Btn_Width - ID * 5 / 2, Btn_Width / 2);
                         // A 0–360° arc draws a full ellipse. With ID = 6 its box is (15, 15) and
@@ -576,7 +576,7 @@ namespace GarriVio
                         x = (float)(IR - IR * Math.Sqrt(2) / 2);
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Mixer"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Mixer"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID, Btn_Width / 2, ID * 2, Btn_Width / 2);
                         g1.DrawLine(p1, Btn_Width - ID, Btn_Width / 2, Btn_Width - ID * 2, Btn_Width / 2);
                         g1.DrawLine(p1, Btn_Length / 2, Btn_Width / 2 + IR, Btn_Length / 2, Btn_Width / 2 + IR + 6);
@@ -592,7 +592,7 @@ namespace GarriVio
                         IR = 2;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_Switch"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_Switch"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID, Btn_Width / 2, ID * 2, Btn_Width / 2);
                         g1.DrawLine(p1, Btn_Width - ID, Btn_Width / 2, Btn_Width - ID * 2, Btn_Width / 2);
                         // A small 4 px circle centered on the signal line at (18, 25) marks the
@@ -612,7 +612,7 @@ namespace GarriVio
                         x = (float)(IR * (Math.Sqrt(2) / 2));
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_PowSplitter"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_PowSplitter"].BackgroundImage = bmp1;
                         g1.DrawLine(p1, ID, Btn_Width / 2, ID * 2, Btn_Width / 2);
                         g1.DrawLine(p1, ID * 2, Btn_Width / 2 - 6, ID * 2, Btn_Width / 2 + 6);
                         g1.DrawArc(p1, ID * 2, Btn_Width / 2 - 6 - IR, IR * 2, IR * 2, 180, 135);
@@ -632,7 +632,7 @@ namespace GarriVio
 
                     Bitmap bmp = new Bitmap(Btn_Length, Btn_Width);
                     Graphics g = Graphics.FromImage(bmp);
-                    ((Control)Mtp_Element).Controls["Btn_FreDividerMultipliers"].BackgroundImage = bmp;
+                    Mtp_Element.Controls["Btn_FreDividerMultipliers"].BackgroundImage = bmp;
                     break;
                 case "Btn_AGC":
                     {
@@ -640,7 +640,7 @@ namespace GarriVio
                         ID = 8;
                         Bitmap bmp1 = new Bitmap(Btn_Length, Btn_Width);
                         Graphics g1 = Graphics.FromImage(bmp1);
-                        ((Control)Mtp_Element).Controls["Btn_AGC"].BackgroundImage = bmp1;
+                        Mtp_Element.Controls["Btn_AGC"].BackgroundImage = bmp1;
 
                         // The polygon points lie between 50 and 100 while the bitmap is 50 × 50.
                         // Only the limiter-style lines below land inside the visible area.
@@ -663,19 +663,19 @@ namespace GarriVio
                 case "Btn_Convertor":
                     Bitmap bmp2 = new Bitmap(Btn_Length, Btn_Width);
                     Graphics g2 = Graphics.FromImage(bmp2);
-                    ((Control)Mtp_Element).Controls["Btn_Convertor"].BackgroundImage = bmp2;
+                    Mtp_Element.Controls["Btn_Convertor"].BackgroundImage = bmp2;
                     break;
                 case "Btn_Via":
                     Bitmap bmp3 = new Bitmap(Btn_Length, Btn_Width);
                     Graphics g3 = Graphics.FromImage(bmp3);
-                    ((Control)Mtp_Element).Controls["Btn_Via"].BackgroundImage = bmp3;
+                    Mtp_Element.Controls["Btn_Via"].BackgroundImage = bmp3;
                     break;
                 case "Btn_Generic":
                     int ID3;
                     ID3 = 6;
                     Bitmap bmp4 = new Bitmap(Btn_Length, Btn_Width);
                     Graphics g4 = Graphics.FromImage(bmp4);
-                    ((Control)Mtp_Element).Controls["Btn_Generic"].BackgroundImage = bmp4;
+                    Mtp_Element.Controls["Btn_Generic"].BackgroundImage = bmp4;
                     g4.DrawLine(p1, ID3 - 2, Btn_Width / 2, ID3 * 3 / 2, Btn_Width / 2);
                     g4.DrawLine(p1, Btn_Width - 4, Btn_Width / 2, Btn_Width - ID3 * 3 / 2, Btn_Width / 2);
                     g4.DrawRectangle(p1, ID3 * 3 / 2, ID3 * 3 / 2, Btn_Width - ID3 * 3, Btn_Length - ID3 * 3);
