@@ -52,13 +52,13 @@ namespace GarriVio
 
         /// <summary>
         /// The Load handler is attached only after InitializeComponent, so every designer control
-        /// already exists when JalretoPDS_Load runs and sizes, styles and fills them.
+        /// already exists when JalretoPBS_Load runs and sizes, styles and fills them.
         /// </summary>
         public JalretoPBS()
         {
             InitializeComponent();
 
-            Load += JalretoPDS_Load;
+            Load += JalretoPBS_Load;
         }
 
         #region JalretoPBS_Load
@@ -68,7 +68,7 @@ namespace GarriVio
         /// button row per ribbon panel, then the tab visibility. Each button is looked up by name
         /// right after it is created, so button names must stay unique within their panel.
         /// </summary>
-        private void JalretoPDS_Load(object sender, EventArgs e)
+        private void JalretoPBS_Load(object sender, EventArgs e)
         {
             IsMdiContainer = true;
             Width = 1200;
