@@ -17,7 +17,7 @@ namespace GarriVio
         [DllImport("User32.dll")]
         private static extern bool ShowWindowAsync(IntPtr hWnd, int cmdShow);
         [DllImport("User32.dll")]
-        private static extern int FindWindows(string lpClassName, string lpWindowName);
+        private static extern int FindWindow(string lpClassName, string lpWindowName);
         [DllImport("User32.dll")]
         private static extern int SetForegroundWindow(IntPtr hWnd);
 
