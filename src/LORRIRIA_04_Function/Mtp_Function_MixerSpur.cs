@@ -175,7 +175,7 @@ using DevComponents.DotNetBar.Metro;
                 int Width = 70;
                 int Height = 30;
                 int Margin = 10;
-                int BasisPonitx = 100;
+                int BasisPointx = 100;
                 int BasisPointy = 100;
 
 
@@ -185,41 +185,41 @@ using DevComponents.DotNetBar.Metro;
                 #region 定义与初始化各个Para
 
                 // Only columns 0 to 3 (width, height, x, y) are passed on, and column 4 is unused.
-                // Integer division happens before multiplication: BasisPonitx/10*27 = 10*27 = 270
+                // Integer division happens before multiplication: BasisPointx/10*27 = 10*27 = 270
                 // and BasisPointy/2*5 = 250.
                 int[,] SetPara = { {Width*5, Margin*4, Margin/2 ,Margin, Margin}, 
                     
-                {Width, Height, BasisPonitx, BasisPointy, BasisPonitx },
+                {Width, Height, BasisPointx, BasisPointy, BasisPointx },
 
-                {Width, Height,BasisPonitx, BasisPointy+Margin*3, BasisPonitx },
-                {Width, Height,BasisPonitx/10*27, BasisPointy/2*5, BasisPonitx },
-                {Width, Height,BasisPonitx/10*27, BasisPointy/2*5+Margin*3, BasisPonitx },
-                {Width, Height,BasisPonitx/10*50, BasisPointy, BasisPonitx },
-                {Width, Height,BasisPonitx/10*50, BasisPointy+Margin*3, BasisPonitx },
-                {Width, Height,BasisPonitx/10*50, BasisPointy+Margin*10, BasisPonitx },
+                {Width, Height,BasisPointx, BasisPointy+Margin*3, BasisPointx },
+                {Width, Height,BasisPointx/10*27, BasisPointy/2*5, BasisPointx },
+                {Width, Height,BasisPointx/10*27, BasisPointy/2*5+Margin*3, BasisPointx },
+                {Width, Height,BasisPointx/10*50, BasisPointy, BasisPointx },
+                {Width, Height,BasisPointx/10*50, BasisPointy+Margin*3, BasisPointx },
+                {Width, Height,BasisPointx/10*50, BasisPointy+Margin*10, BasisPointx },
 
-                {Width, Height,BasisPonitx, BasisPointy+Margin*6, BasisPonitx },
-                { Width, Height,BasisPonitx/10*27, BasisPointy/2*5+Margin*6, BasisPonitx },
-                { Width, Height,BasisPonitx/10*50, BasisPointy+Margin*13, BasisPonitx },
+                {Width, Height,BasisPointx, BasisPointy+Margin*6, BasisPointx },
+                { Width, Height,BasisPointx/10*27, BasisPointy/2*5+Margin*6, BasisPointx },
+                { Width, Height,BasisPointx/10*50, BasisPointy+Margin*13, BasisPointx },
 
-                {Width/2, Height,195, 95, BasisPonitx },
-                {Width/2, Height,370, 95, BasisPonitx },
-                {Width/2, Height,285, 215, BasisPonitx },
-
-
-                {Width*3, Height,Margin, Margin/2, BasisPonitx },
-                {Width*3, Height,Margin, Margin*3, BasisPonitx },
-                {Width*3, Height,Margin, Margin/2, BasisPonitx },
-                {Width*3, Height,Margin, Margin*3, BasisPonitx },
+                {Width/2, Height,195, 95, BasisPointx },
+                {Width/2, Height,370, 95, BasisPointx },
+                {Width/2, Height,285, 215, BasisPointx },
 
 
-                {Width/2*5, Height,BasisPonitx*4, BasisPointy/4, BasisPonitx },
-                {Width/2*5, Height,BasisPonitx*6, BasisPointy/4, BasisPonitx } ,
+                {Width*3, Height,Margin, Margin/2, BasisPointx },
+                {Width*3, Height,Margin, Margin*3, BasisPointx },
+                {Width*3, Height,Margin, Margin/2, BasisPointx },
+                {Width*3, Height,Margin, Margin*3, BasisPointx },
+
+
+                {Width/2*5, Height,BasisPointx*4, BasisPointy/4, BasisPointx },
+                {Width/2*5, Height,BasisPointx*6, BasisPointy/4, BasisPointx } ,
 
 
 
-                {Width*5, Height,BasisPonitx*6, BasisPointy/4, BasisPonitx },
-                {Width/2*3, Height,BasisPonitx*8, BasisPointy/4, BasisPonitx }
+                {Width*5, Height,BasisPointx*6, BasisPointy/4, BasisPointx },
+                {Width/2*3, Height,BasisPointx*8, BasisPointy/4, BasisPointx }
             
 
 
@@ -303,9 +303,9 @@ using DevComponents.DotNetBar.Metro;
                 #endregion
 
                 // Drawn last and added to the panel after the input controls, with a transparent
-                // back colour. The y position uses BasisPonitx and the x position BasisPointy,
+                // back colour. The y position uses BasisPointx and the x position BasisPointy,
                 // both 100.
-                MixerLogo_Paint(PnlMtpMixerSpur, 1, true, BasisPointy / 2 * 5 - 10, PointY_Set: (BasisPonitx + Margin * 3));
+                MixerLogo_Paint(PnlMtpMixerSpur, 1, true, BasisPointy / 2 * 5 - 10, PointY_Set: (BasisPointx + Margin * 3));
             }
 
 

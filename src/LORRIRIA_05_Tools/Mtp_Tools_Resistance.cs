@@ -51,7 +51,7 @@ namespace GarriVio.LORRIRIA_05_Tools
 
             // Horizontal anchor for each row. TxtCell_Define puts the text box at 260 - 10*10 =
             // 160 and the label at 260 - 10*25 = 10.
-            int Cell_Oirn_X       = 260;
+            int Cell_Orin_X       = 260;
             int Cell_Orin_YX      = 20;
             for (int i = 0; i < ChdNameX.Length; i++)
             {
@@ -60,7 +60,7 @@ namespace GarriVio.LORRIRIA_05_Tools
                     // The label text comes from ToolAttNameX and the label Name from ToolAttUnitX,
                     // so all seven labels share one Name. Only the text boxes are ever looked up
                     // by name.
-                    TxtCell_Define(pnl, ChdNameX[i], ToolAttNameX[i], ToolAttUnitX[i], Cell_Oirn_X, Cell_Orin_YX, Cell_Orin_LengthX, Cell_Orin_HeightX, Cell_Txt_SpaceX, true);
+                    TxtCell_Define(pnl, ChdNameX[i], ToolAttNameX[i], ToolAttUnitX[i], Cell_Orin_X, Cell_Orin_YX, Cell_Orin_LengthX, Cell_Orin_HeightX, Cell_Txt_SpaceX, true);
                     // 10 * 3 = 30 px per row, which matches the 30 px box height, so rows touch
                     // without overlapping.
                     Cell_Orin_YX += Cell_Txt_SpaceX * 3;
@@ -69,7 +69,7 @@ namespace GarriVio.LORRIRIA_05_Tools
                 else
                 {
                     Cell_Orin_YX -= Cell_Txt_SpaceX * 3 * i;
-                    TxtCell_Define(pnl, ChdNameX[i], ToolAttNameX[i], ToolAttUnitX[i], Cell_Oirn_X, Cell_Orin_YX, Cell_Orin_LengthX, Cell_Orin_HeightX, Cell_Txt_SpaceX, true);
+                    TxtCell_Define(pnl, ChdNameX[i], ToolAttNameX[i], ToolAttUnitX[i], Cell_Orin_X, Cell_Orin_YX, Cell_Orin_LengthX, Cell_Orin_HeightX, Cell_Txt_SpaceX, true);
                     Cell_Orin_YX += Cell_Txt_SpaceX * 3;
                     ((TextBox)((Panel)this.Controls["Pnl_ResistanceCal"]).Controls[ChdNameX[i]]).KeyPress += new KeyPressEventHandler(Txt_KeyPress);
                 }

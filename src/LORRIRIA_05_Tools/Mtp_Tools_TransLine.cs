@@ -75,7 +75,7 @@ namespace GarriVio.LORRIRIA_05_Tools
             int PicXA = 20;					//放置文字的东西
             int PicYA = 50;
             int PicWidth = 100;				//Pic的大小
-            int PicHiehgt = 100;
+            int PicHeight = 100;
             int PicDynPara = 200;			//图片动态调整参数
             int BtnWidth = 60;				//运行button的width
             int BtnHeight = 30;				//运行button的height
@@ -86,14 +86,14 @@ namespace GarriVio.LORRIRIA_05_Tools
             TLSPicBox.Location = new Point(PicX, PicY / 5 * 2);
             // The bitmap below has the same 300 x 300 size, so the drawing fills the box without
             // scaling.
-            TLSPicBox.Size = new Size(PicWidth * 3, PicHiehgt * 3);
+            TLSPicBox.Size = new Size(PicWidth * 3, PicHeight * 3);
             AttTabPage.Controls.Add(TLSPicBox);
 
             Bitmap TLSPicBit;
             Graphics TLSPicGrap;
 
             //显示哪些picture
-            TLSPicBit = new Bitmap(PicWidth * 3, PicHiehgt * 3);				//建立位图并获得画布
+            TLSPicBit = new Bitmap(PicWidth * 3, PicHeight * 3);				//建立位图并获得画布
             TLSPicGrap = Graphics.FromImage(TLSPicBit);
             TLSPicBox.Image = TLSPicBit;
 
@@ -416,8 +416,8 @@ namespace GarriVio.LORRIRIA_05_Tools
             double TDE_λ;
             double TDE_Z0;
 
-            string TragetbtnName = (sender as Button).Name;
-            switch (TragetbtnName)
+            string TargetbtnName = (sender as Button).Name;
+            switch (TargetbtnName)
             {
                 case "BtnTLwgCal":
                     MessageBox.Show("yes\nWG");
