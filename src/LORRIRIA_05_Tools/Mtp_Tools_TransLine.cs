@@ -31,7 +31,7 @@ namespace GarriVio.LORRIRIA_05_Tools
 
             //不同的传输线形式的介质尺寸选择
 
-            string[,] AttCalONE = new string[,]					//Normaltabctrl
+            string[,] ToolsWinTabpage = new string[,]					//Normaltabctrl
             {
 			    //Tab页的每个name及相应的text	
 			    {"Tp_WaveGuide","Wave Guide"},				//name:WaveGuide
@@ -42,9 +42,9 @@ namespace GarriVio.LORRIRIA_05_Tools
 
             // Each row gives a page name, which picks the layout branch in NewTabControlPage, and
             // the tab caption.
-            for (int n = 0; n < AttCalONE.GetLength(0); n++)
+            for (int n = 0; n < ToolsWinTabpage.GetLength(0); n++)
             {
-                NewTabControlPage(Normaltabctrl, AttCalONE[n, 0], AttCalONE[n, 1], true);
+                NewTabControlPage(Normaltabctrl, ToolsWinTabpage[n, 0], ToolsWinTabpage[n, 1], true);
             }
         }
 
@@ -397,12 +397,12 @@ namespace GarriVio.LORRIRIA_05_Tools
         private void BtnTLSCal_Click(object sender, EventArgs e)
         {
             double TCE_u;
-            double TCE_u0;
+            double TCE_σ;
             double TCE_v;
             double TDE_f;
 
             double TDE_ua;
-            double TDE_ε0;
+            double TDE_εr;
             double TDE_ε;
             double TDE_a;
             double TDE_b;
@@ -424,7 +424,7 @@ namespace GarriVio.LORRIRIA_05_Tools
                     break;
                 case "BtnTLclCal":
                     TCE_u = 1;
-                    TCE_u0 = 1;
+                    TCE_σ = 1;
                     TCE_v = 3.0E+8;
 
                     if (!double.TryParse(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtRelativeEpsilon"]).Text, out _)
@@ -436,7 +436,7 @@ namespace GarriVio.LORRIRIA_05_Tools
                         MessageBox.Show("输入εr、D、d、σ、Freq均不能为空！");
                         break;
                     }
-                    TDE_ε0 = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtRelativeEpsilon"]).Text);
+                    TDE_εr = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtRelativeEpsilon"]).Text);
                     TDE_a = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtOutRadius"]).Text);
                     // D and d are typed in mm and divided by 1000 to give metres for the per-metre
                     // formulas.
@@ -450,12 +450,12 @@ namespace GarriVio.LORRIRIA_05_Tools
                     TDE_σ = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtSigmaDie"]).Text);
 
                     // 1 / (36π·1E9) ≈ 8.84E-12 F/m, so TDE_ε is the absolute permittivity εr·ε0.
-                    TDE_ε = TDE_ε0 / (36 * Math.PI * 1E+9);
+                    TDE_ε = TDE_εr / (36 * Math.PI * 1E+9);
                     // 4π / 1E7 = 4π·1E-7 H/m, the permeability used with TCE_u = 1.
                     TDE_ua = TCE_u * 4 * Math.PI / 1E+7;
 
-                    TCE_u0 = 1;
-                    TDE_R = Math.Sqrt(TDE_f * 1E+9 * TDE_ua / (4 * Math.PI * TCE_u0)) * (1 / TDE_a + 1 / TDE_b);
+                    TCE_σ = 1;
+                    TDE_R = Math.Sqrt(TDE_f * 1E+9 * TDE_ua / (4 * Math.PI * TCE_σ)) * (1 / TDE_a + 1 / TDE_b);
 
                     // Log10(x) / Log10(e) equals ln(x), so L = μ/(2π)·ln(D/d). For D = 7 mm and d
                     // = 3 mm, ln(2.333) ≈ 0.847 and L ≈ 1.69E-7 H/m, shown as 169.47 nH/m.
@@ -470,11 +470,11 @@ namespace GarriVio.LORRIRIA_05_Tools
 
                     // λ = c / (√εr · f). With εr = 1 and f = 1 GHz, that is 0.3 m, shown as 300
                     // mm.
-                    TDE_λ = TCE_v / (Math.Sqrt(TDE_ε0) * TDE_f * 1E+9);
+                    TDE_λ = TCE_v / (Math.Sqrt(TDE_εr) * TDE_f * 1E+9);
                     TDE_λ *= 1E+3;
 
                     // Z0 = 60·ln(D/d)/√εr. With D = 7, d = 3 and εr = 1, Z0 ≈ 50.8 ohm.
-                    TDE_Z0 = 60 * (Math.Log10(TDE_a / TDE_b) / Math.Log10(Math.E)) / (Math.Sqrt(TDE_ε0));
+                    TDE_Z0 = 60 * (Math.Log10(TDE_a / TDE_b) / Math.Log10(Math.E)) / (Math.Sqrt(TDE_εr));
 
 
                     // If D ≤ d then ln(D/d) ≤ 0, which makes L, C and Z0 non-positive, so the
