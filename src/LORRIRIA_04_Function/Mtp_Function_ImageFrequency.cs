@@ -63,7 +63,7 @@ namespace GarriVio.LORRIRIA_04_Function
          
             // The header panel and the radio buttons are built on Load, after every text box
             // already exists. The radio handlers look those boxes up by name.
-            this.Load += new EventHandler(Mtp_Function_SystemFrequency_Load);
+            this.Load += new EventHandler(Mtp_Function_ImageFrequency_Load);
             int Txt_Num = 0;
             int OrinX = 0;
             int OrinY = 0;
@@ -101,7 +101,7 @@ namespace GarriVio.LORRIRIA_04_Function
             }
         }
 
-        private void Mtp_Function_SystemFrequency_Load(object sender, EventArgs e)
+        private void Mtp_Function_ImageFrequency_Load(object sender, EventArgs e)
         {
             Panel Pnl = new Panel();
             Pnl.Width = 900;
@@ -973,7 +973,7 @@ namespace GarriVio.LORRIRIA_04_Function
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Mtp_Function_ImageFrequency));
             this.SuspendLayout();
             // 
-            // Mtp_Function_SystemFrequency
+            // Mtp_Function_ImageFrequency
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -984,7 +984,7 @@ namespace GarriVio.LORRIRIA_04_Function
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "Mtp_Function_SystemFrequency";
+            this.Name = "Mtp_Function_ImageFrequency";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
 
