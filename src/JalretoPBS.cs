@@ -78,7 +78,6 @@ namespace GarriVio
             // Icon.ExtractAssociatedIcon throws FileNotFoundException if it is not found there.
             Icon = Icon.ExtractAssociatedIcon(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HCK.ico"));//设置form的icon
 
-            Font FT = new Font("Arial", 30, FontStyle.Regular, GraphicsUnit.Point, 0);
             Text = "Jalreto PBS";
 
             #region 左右压条的设置
@@ -136,15 +135,9 @@ namespace GarriVio
             // button.
             int iOripDot1 = 10;//按钮初始化定位的坐标点
             int iOripDot2 = 10;
-            int iOripDot3 = 10;
-            int iOripDot4 = 10;
             int iOripDot5 = 10;
-            int iOripDot6 = 10;
             int iOripDot7 = 10;
-            int iOripDot8 = 10;
-            int iOripDot9 = 10;
             int iOripDot10 = 22;
-            int iOripDot11 = 10;
 
             // Button sizes are passed as (length = width in pixels, width = height in pixels).
             // Each row steps its x cursor by a slightly larger value than the button length, which
@@ -158,9 +151,6 @@ namespace GarriVio
             int iBtnL5 = 80;
             int iBtnW5 = 50;
             int iBtnL6 = 85;
-            int iBtnW6 = 50;
-            int iBtnL7 = 50;
-            int iBtnW7 = 50;
             int iBtnL8 = 80;
 
             #endregion
@@ -681,8 +671,6 @@ namespace GarriVio
                     g4.DrawRectangle(p1, ID3 * 3 / 2, ID3 * 3 / 2, Btn_Width - ID3 * 3, Btn_Length - ID3 * 3);
                     break;
                 case "Btn_ImageFrequency":
-                    int ID4;
-                    ID4 = 6;
                     break;
                 case "Btn_SysParacalc":
                     BtnNameX2.Visible = true;
