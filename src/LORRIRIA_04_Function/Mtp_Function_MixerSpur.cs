@@ -1038,7 +1038,6 @@ using DevComponents.DotNetBar.Metro;
                             ((System.Windows.Forms.Label)((Panel)this.Controls["PnlMixerSpurious"]).Controls["LabSpurNum"]).Visible = true;
 
                             SpurNum = 0;
-                            int Row = 0;
                             ((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"]).Visible = true;
                             // Clearing before adding keeps SpurNum and the grid row index in step.
                             // Rows left from an earlier run would put new rows at the wrong index.
@@ -1093,7 +1092,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     // Negative RF order against a positive LO order,
                                                     // m·RF = n·LO - IF. The widest LO-side span is
                                                     // n·LOmin - IFmax up to n·LOmax - IFmin; with the
@@ -1122,7 +1120,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         // SpurNum has already been incremented, so it is the
                                                         // 1-based row number that Mixer_Results_Display
                                                         // expects.
@@ -1147,7 +1144,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     if (k == 0)
                                                     {
                                                         // Zero LO order means the RF harmonic itself falls
@@ -1171,7 +1167,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
@@ -1231,7 +1226,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     Fre_Low = LO[k - 1, 0] - IFmax;
                                                     Fre_High = LO[k - 1, 1] - IFmin;
                                                     if (Fre_High < RF[Math.Abs(i) - 1, 0] || Fre_Low > RF[Math.Abs(i) - 1, 1])
@@ -1245,7 +1239,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
@@ -1266,7 +1259,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     if (k < 0)
                                                     {
                                                         Fre_Low = IFmin + LO[(Math.Abs(k)) - 1, 0];
@@ -1293,7 +1285,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
@@ -1407,7 +1398,6 @@ using DevComponents.DotNetBar.Metro;
                             ((System.Windows.Forms.Label)((Panel)this.Controls["PnlMixerSpurious"]).Controls["LabSpurNum"]).Visible = true;
 
                             SpurNum = 0;
-                            int Row = 0;
                             ((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"]).Visible = true;
                             Mixer_Results_Clear();
 
@@ -1456,7 +1446,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     Fre_Low = LO[k - 1, 0] - IFmax;
                                                     Fre_High = LO[k - 1, 0] - IFmin;
                                                     if (Fre_High < RF[Math.Abs(i) - 1, 0] || Fre_Low > RF[Math.Abs(i) - 1, 1])
@@ -1469,7 +1458,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
@@ -1486,7 +1474,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     if (k == 0)
                                                     {
                                                         Fre_Low = 0 + IFmin;
@@ -1508,7 +1495,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
@@ -1564,7 +1550,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     Fre_Low = LO[k - 1, 0] - IFmax;
                                                     Fre_High = LO[k - 1, 0] - IFmin;
                                                     if (Fre_High < RF[Math.Abs(i) - 1, 0] || Fre_Low > RF[Math.Abs(i) - 1, 1])
@@ -1578,7 +1563,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
@@ -1595,7 +1579,6 @@ using DevComponents.DotNetBar.Metro;
                                                 {
                                                     double Fre_Low, Fre_High;
                                                     string Fre_Low_Cal, Fre_High_Cal;
-                                                    double Fre_Gap;
                                                     if (k < 0)
                                                     {
                                                         Fre_Low = IFmin + LO[(Math.Abs(k)) - 1, 0];
@@ -1625,7 +1608,6 @@ using DevComponents.DotNetBar.Metro;
                                                         Fre_Low_Cal = string.Format(FreDecimalLen, Fre_Low);
                                                         Fre_High = Math.Round(Fre_High / (Math.Abs(i)), FreDecimal);
                                                         Fre_High_Cal = string.Format(FreDecimalLen, Fre_High);
-                                                        Fre_Gap = 1;
                                                         Mixer_Results_Display((DataGridView)((Panel)this.Controls["PnlMixerSpurious"]).Controls["NewDgvPara"],
                                                             SpurNum, Fre_Low_Cal, Fre_High_Cal, i, k);
                                                     }
