@@ -297,13 +297,9 @@ namespace GarriVio.LORRIRIA_05_Tools
             }
             else if (((RadioButton)((Panel)this.Controls["Pnl_AttRdoSelect"]).Controls["Rdo_Att_TxStruction"]).Checked)
             {
-                double Att, ImpIn, ImpOut;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON, ABCD_A, ABCD_B, ABCD_C, ABCD_D;
+                double Att, ImpIn, ImpOut;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON;
                 ABCD_IN = 1 + R1 / R2; ABCD_IP = R1 + R3 + R1 * R3 / R2;
                 ABCD_OP = 1 / R2; ABCD_ON = 1 + R3 / R2;
-                ABCD_A = R1 + R3 + (R1 - R3 + R1 * R3 - 1) / R2;
-                ABCD_B = 2; ABCD_C = 2;
-                ABCD_D = R1 + R3 + (R3 - R1 + R1 * R3 - 1) / R2;
-                ABCD_A = 2 + (1 + R1 + R3 + R1 * R3) / R2 + R1 + R3;
                 Att = 20 * Math.Log10(Math.Sqrt(ABCD_IN * ABCD_ON) + Math.Sqrt(ABCD_IP * ABCD_OP));
                 ImpIn = Math.Sqrt(ABCD_IN * ABCD_IP / (ABCD_OP * ABCD_ON));
                 ImpOut = Math.Sqrt(ABCD_ON * ABCD_IP / (ABCD_OP * ABCD_IN));
@@ -313,14 +309,10 @@ namespace GarriVio.LORRIRIA_05_Tools
             }
             else if (((RadioButton)((Panel)this.Controls["Pnl_AttRdoSelect"]).Controls["Rdo_Att_PIxStruction"]).Checked)
             {
-                double Att, ImpIn, ImpOut;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON, ABCD_A, ABCD_B, ABCD_C, ABCD_D;
+                double Att, ImpIn, ImpOut;double ABCD_IN, ABCD_IP, ABCD_OP, ABCD_ON;
                 ABCD_IN = 1 + R2 / R3; ABCD_IP = R2;
                 ABCD_OP = 1 / R1 + 1 / R3 + R2 / (R1 * R3);
                 ABCD_ON = 1 + R2 / R1;
-                ABCD_A = R2 + (R2 - 1) / R3 - (R2 + 1) / R1 - R2 / (R1 * R3);
-                ABCD_B = 2; ABCD_C = 2;
-                ABCD_D = R2 - (R2 + 1) / R3 + (R2 - 1) / R1 - R2 / (R1 * R3);
-                ABCD_A = 2 + (1 + R2) / R3 + (1 + R2) / R1 + R2 + R2 / (R1 * R3);
                 Att = 20 * Math.Log10(Math.Sqrt(ABCD_IN * ABCD_ON) + Math.Sqrt(ABCD_IP * ABCD_OP));
                 ImpIn = Math.Sqrt(ABCD_IN * ABCD_IP / (ABCD_OP * ABCD_ON));
                 ImpOut = Math.Sqrt(ABCD_ON * ABCD_IP / (ABCD_OP * ABCD_IN));
