@@ -443,10 +443,9 @@ namespace GarriVio.LORRIRIA_05_Tools
                     TDE_a = TDE_a / 1000;
                     TDE_b = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtInRadius"]).Text);
                     TDE_b = TDE_b / 1000;
-                    TDE_f = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtFre"]).Text);
                     // Frequency stays in the GHz the user typed. The wavelength and R lines apply
                     // the 1E+9 factor themselves.
-                    TDE_f *= 1;
+                    TDE_f = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtFre"]).Text);
                     TDE_σ = Convert.ToDouble(((TextBox)((TabPage)((TabControl)this.Controls["TbcTransSys"]).Controls["Tp_CoaxialLine"]).Controls["TxtSigmaDie"]).Text);
 
                     // 1 / (36π·1E9) ≈ 8.84E-12 F/m, so TDE_ε is the absolute permittivity εr·ε0.
@@ -454,7 +453,6 @@ namespace GarriVio.LORRIRIA_05_Tools
                     // 4π / 1E7 = 4π·1E-7 H/m, the permeability used with TCE_u = 1.
                     TDE_ua = TCE_u * 4 * Math.PI / 1E+7;
 
-                    TCE_σ = 1;
                     TDE_R = Math.Sqrt(TDE_f * 1E+9 * TDE_ua / (4 * Math.PI * TCE_σ)) * (1 / TDE_a + 1 / TDE_b);
 
                     // Log10(x) / Log10(e) equals ln(x), so L = μ/(2π)·ln(D/d). For D = 7 mm and d
